@@ -11,6 +11,14 @@ namespace CozyMQFramework
 
     public class CozyDeviceCallback : IDisposable
     {
+        /// <summary>
+        /// The kind of connection a device makes; AddDevice's default is ZMQ_Sock.
+        /// </summary>
+        public enum CozyTech
+        {
+            ZMQ_Sock = 2
+        }
+
         public short siEncryptCompressType = 0;
         /// <summary>
         /// Static, so every instance shares these maps, and Dispose on any instance clears them for

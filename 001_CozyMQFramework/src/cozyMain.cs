@@ -585,7 +585,7 @@ namespace CozyMQFramework
             if (getDevice(sDeviceName) != null)
             {
                 getDevice(sDeviceName).SendPayload(sDeviceName, null, command, subkey);
-                getDevice(sDeviceName).objCallback.AddSubSCBmap(sSubString);
+                getDevice(sDeviceName).objCallback.AddSubSCBmap(sSubString, null);
             }
             return 1;
         }
