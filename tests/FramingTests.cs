@@ -101,7 +101,7 @@ namespace VallaBex.Tests
             // A one-frame message is dropped and leaves nothing behind for the next one.
             callback.Client_ReceiveReady(Frames("S dispatchResp"), 1);
             Assert.Empty(callback.lMsg);
-            Assert.Equal(0, responses.Messages.Count);
+            Assert.Empty(responses.Messages);
         }
 
         [Fact]

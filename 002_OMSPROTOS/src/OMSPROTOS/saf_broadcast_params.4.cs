@@ -1,14 +1,10 @@
 using System;
 using System.Security.Cryptography;
-using System.Runtime.Remoting.Messaging;
 using System.Windows;
 using Google.Protobuf;
 using System.Diagnostics;
 
 
-using Microsoft.Extensions.Logging;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging.Console;
 
 namespace OMSPROTOS
 {

@@ -404,7 +404,7 @@ namespace OMSPROTOS {
         size += 2 + 1;
       }
       if (HasMKTPROTECTION) {
-        size += 2 + 1;
+        size += 2 + 8;
       }
       if (HasALGOID) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(ALGOID);
