@@ -13,28 +13,6 @@ namespace VallaBex.Tests
 
         static Msg[] Frames(params string[] parts) => parts.Select(p => new Msg(A(p))).ToArray();
 
-        /// <summary>
-        /// Reads whole messages off the device, waiting for data to arrive.
-        /// </summary>
-        static List<string[]> ReadMessages(CozyDevice device, int wanted)
-        {
-            var result = new List<string[]>();
-            Msg[] msgs = new Msg[1];
-            var deadline = DateTime.Now.AddSeconds(5);
-            while (result.Count < wanted && DateTime.Now < deadline)
-            {
-                device.clientSocket.Poll(100000, SelectMode.SelectRead);
-                Assert.True(device.Recv());
-                while (true)
-                {
-                    device.RecvMsg(ref msgs, out int count);
-                    if (count == 0) break;
-                    result.Add(msgs.Take(count).Select(m => Encoding.ASCII.GetString(m.Data)).ToArray());
-                }
-            }
-            return result;
-        }
-
         [Fact]
         public void MessagesSurviveSplitAndJoinedReads()
         {
@@ -59,12 +37,12 @@ namespace VallaBex.Tests
             device.RecvMsg(ref none, out int partial);
             Assert.Equal(0, partial);
             peer.Send(request, 7, request.Length - 7, SocketFlags.None);
-            var whole = ReadMessages(device, 1);
+            var whole = Servers.ReadMessages(device, 1);
             Assert.Equal(new[] { "echo", "uniq~1", "R svc", "payload" }, Assert.Single(whole));
 
             // Two messages in one send come out as two.
             peer.Send(request.Concat(request).ToArray());
-            Assert.Equal(2, ReadMessages(device, 2).Count);
+            Assert.Equal(2, Servers.ReadMessages(device, 2).Count);
 
             peer.Close();
             Thread.Sleep(50);
