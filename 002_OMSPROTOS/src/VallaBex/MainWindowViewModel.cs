@@ -14,6 +14,10 @@ namespace VallaBex
     /// </summary>
     public class MainWindowViewModel : BaseViewModel
     {
+        /// <summary>
+        /// The UI thread's context, where property changes are raised.
+        /// </summary>
+        private SynchronizationContext gw;
         private string uploadState = "01";
         public string UploadState
         {

@@ -25,7 +25,7 @@ namespace VallaBex
             model = new UserInputViewModel(_req);
             // ISO formats take the date from the third field of the second line. All other formats
             // take it from the first field of the first line.
-            if (_req.fileformat?.Format == "PS03_ISO" || _req.fileformat?.Format == "PS04_ISO")
+            if (_req.fileformat?.Name == "PS03_ISO" || _req.fileformat?.Name == "PS04_ISO")
             {
                 model.Date = PS03_ISO_Date(_req);
             }

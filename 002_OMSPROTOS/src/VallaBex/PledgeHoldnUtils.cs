@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using VallaBex.Handlers;
+
+namespace VallaBex
+{
+    /// <summary>
+    /// Lists the CASH, FO and FX holdings files dropped on the pledge window and builds the pledge
+    /// file from them, beside them. A client/code map (CLIPCODMAP.txt) and a list of the broker's
+    /// collateral accounts (ACCIDLIST.txt) in the same folder are used when present.
+    /// </summary>
+    public class PledgeHoldnUtils
+    {
+        readonly ObservableCollection<PldgHoldnItem> files;
+        PledgeHoldnWin target;
+
+        public string strfolderPath;
+        public string strPledgeFile;
+
+        public PledgeHoldnUtils(ObservableCollection<PldgHoldnItem> files)
+        {
+            this.files = files;
+        }
+
+        public static double ParseDouble(string value)
+        {
+            return VallaBexConv.GetDoubleValue(value);
+        }
+
+        public void SetTargetWin(PledgeHoldnWin win)
+        {
+            target = win;
+        }
+
+        public void Reset()
+        {
+            files.Clear();
+            strfolderPath = null;
+            strPledgeFile = null;
+        }
+
+        public void DropFiles(string[] paths)
+        {
+            var holdings = new List<HoldingItem>();
+            foreach (string path in paths)
+            {
+                string name = Path.GetFileName(path);
+                string kind = name.ToUpperInvariant();
+                if (kind.Contains("CASH"))
+                    files.Add(new PldgHoldnItem(name, null, null));
+                else if (kind.Contains("FO"))
+                    files.Add(new PldgHoldnItem(null, name, null));
+                else if (kind.Contains("FX"))
+                    files.Add(new PldgHoldnItem(null, null, name));
+                else
+                    continue;
+                var lines = File.ReadAllLines(path).Where(l => l.Trim().Length > 0).ToList();
+                if (lines.Count > 1)
+                    holdings.AddRange(new TableHoldn(name, lines[0], lines.Skip(1).ToList()).ToHolding());
+            }
+            if (files.Count == 0)
+            {
+                SetStatus("None of the dropped files is a CASH, FO or FX holdings file");
+                return;
+            }
+            strfolderPath = Path.GetDirectoryName(paths[0]);
+            HoldingItem.GenerateCliPcodMap(Path.Combine(strfolderPath, "CLIPCODMAP.txt"));
+            HoldingItem.GenerateAccIdList(Path.Combine(strfolderPath, "ACCIDLIST.txt"));
+            strPledgeFile = Path.Combine(strfolderPath, "PLEDGE_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            File.WriteAllLines(strPledgeFile, holdings.Select(h => h.ToCsvString(false)));
+            SetStatus("Pledge file created: " + strPledgeFile);
+        }
+
+        void SetStatus(string text)
+        {
+            if (target != null)
+                target.stsText = text;
+        }
+    }
+}
