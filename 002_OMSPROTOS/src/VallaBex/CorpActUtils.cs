@@ -37,7 +37,7 @@ namespace VallaBex
 
         readonly ObservableCollection<CorpActFile> files;
         readonly FormatDiscoverer formats = new FormatDiscoverer();
-        CorporateActionWin target;
+        Action<string> status;
 
         public CorpActFileType PositionFileType { get; private set; }
         public string PositionFilePath { get; private set; }
@@ -48,9 +48,12 @@ namespace VallaBex
             this.files = files;
         }
 
+        /// <summary>
+        /// What DropFiles finds is said on the window's status line.
+        /// </summary>
         public void SetTarget(CorporateActionWin win)
         {
-            target = win;
+            status = text => win.stsText = text;
         }
 
         public void Reset()
@@ -90,12 +93,9 @@ namespace VallaBex
                     PositionFile = file.FileName;
                 }
             }
-            if (target != null)
-            {
-                target.stsText = PositionFileType == CorpActFileType.None
-                    ? "None of the dropped files is a PS03, PS04 or POTM position file"
-                    : PositionFileType + " position file: " + PositionFile;
-            }
+            status?.Invoke(PositionFileType == CorpActFileType.None
+                ? "None of the dropped files is a PS03, PS04 or POTM position file"
+                : PositionFileType + " position file: " + PositionFile);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace VallaBex
     public class PledgeHoldnUtils
     {
         readonly ObservableCollection<PldgHoldnItem> files;
-        PledgeHoldnWin target;
+        Action<string> status;
 
         public string strfolderPath;
         public string strPledgeFile;
@@ -30,9 +30,12 @@ namespace VallaBex
             return VallaBexConv.GetDoubleValue(value);
         }
 
+        /// <summary>
+        /// What DropFiles finds is said on the window's status line.
+        /// </summary>
         public void SetTargetWin(PledgeHoldnWin win)
         {
-            target = win;
+            status = text => win.stsText = text;
         }
 
         public void Reset()
@@ -63,7 +66,7 @@ namespace VallaBex
             }
             if (files.Count == 0)
             {
-                SetStatus("None of the dropped files is a CASH, FO or FX holdings file");
+                status?.Invoke("None of the dropped files is a CASH, FO or FX holdings file");
                 return;
             }
             strfolderPath = Path.GetDirectoryName(paths[0]);
@@ -71,13 +74,7 @@ namespace VallaBex
             HoldingItem.GenerateAccIdList(Path.Combine(strfolderPath, "ACCIDLIST.txt"));
             strPledgeFile = Path.Combine(strfolderPath, "PLEDGE_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
             File.WriteAllLines(strPledgeFile, holdings.Select(h => h.ToCsvString(false)));
-            SetStatus("Pledge file created: " + strPledgeFile);
-        }
-
-        void SetStatus(string text)
-        {
-            if (target != null)
-                target.stsText = text;
+            status?.Invoke("Pledge file created: " + strPledgeFile);
         }
     }
 }
