@@ -138,6 +138,7 @@ namespace VallaBex.Tests
             device.NoneWithin();
 
             other.RemoveSubscription("REQ", wildcard);
+            Thread.Sleep(200);
             app.SendElseMessage("REQ", new[] { "NEWS", "a" }, A("third"));
             device.Expect("NEWS/a=third");
             otherDevice.NoneWithin();

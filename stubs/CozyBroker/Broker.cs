@@ -62,6 +62,10 @@ namespace CozyBroker
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stopped.
+            }
         }
 
         void ReadLoop(Connection conn)

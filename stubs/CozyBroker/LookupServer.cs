@@ -48,6 +48,10 @@ namespace CozyBroker
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stopped.
+            }
         }
 
         public void Dispose()

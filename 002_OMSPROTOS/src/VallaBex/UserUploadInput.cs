@@ -22,6 +22,11 @@ namespace VallaBex
                 base.Process(req);
                 return;
             }
+            AskUser(req);
+        }
+
+        void AskUser(UploadRequest req)
+        {
             UpStores.dispatcher.Invoke(() =>
             {
                 window ??= new UserInput();

@@ -103,6 +103,10 @@ namespace VallaBex.Api
                 // FileMode.Open fails if the source is missing. On an upload error, fs is not
                 // closed on the catch paths.
                 fs = new FileStream(Path.Combine(SourcePath, FileName), FileMode.Open);
+                if (uploadCallback != null)
+                {
+                    sftp.Uploading += (sender, e) => uploadCallback((UInt64)e.Uploaded);
+                }
                 sftp.Upload(fs, UploadPath);
                 fs.Close();
                 return true;

@@ -13,8 +13,8 @@ namespace VallaBex.UpApi
         }
         public bool AddLoginSubscription(string User, OnElseMessage elseMessageHndlr)
         {
-            // The request endpoint is passed as the device name, which AddSubscription treats as
-            // the request device because it is not "ORD".
+            // The request endpoint is passed as the device name, so AddSubscription uses the
+            // request device.
             AddSubscription("Login Updates", _conndtl._req_endpoint, new string[] { "LOGN_MSG", User },
     new EvleriaApiSubscription<login_response>(elseMessageHndlr));
             return true;

@@ -405,9 +405,9 @@ namespace VallaBex.UpApi
         }
         public bool AddSubscription(string strAbout, string sDeviceName, string[] sSubString, CozyDeviceCallback oDeviceCallBack)
         {
-            // Only the name "ORD" selects the order device; every other name goes to the request
-            // device.
-            if (sDeviceName == "ORD")
+            // Devices are named by their endpoints: the order endpoint selects the order device;
+            // every other name goes to the request device.
+            if (sDeviceName == _conndtl._order_endpoint)
             {
                 // Only the first element is used as the map key, and a key already in the map
                 // throws ArgumentException.
@@ -453,38 +453,34 @@ namespace VallaBex.UpApi
             return false;
         }
 
-        public bool getProfile()
+        /// <summary>
+        /// Asks each profile server in turn for the connection profile with the key, until one
+        /// gives it.
+        /// </summary>
+        public bool getProfile(List<string> listEndPoints, string strConKey)
         {
-            string EndPoint = string.Empty;
-            string Profile = string.Empty;
-            ConfigHelper cfghelp = new ConfigHelper();
-            try
+            foreach (string EndPoint in listEndPoints)
             {
-                if (ConfigurationManager.AppSettings.Get("NORENUI_CONNECTION_ENDPOINT") != null)
+                ConfigHelper cfghelp = new ConfigHelper();
+                try
                 {
-                    EndPoint = ConfigurationManager.AppSettings.Get("NORENUI_CONNECTION_ENDPOINT");
-                }
-                if (ConfigurationManager.AppSettings.Get("NORENUI_CONNECTION_KEY") != null)
-                {
-                    Profile = ConfigurationManager.AppSettings.Get("NORENUI_CONNECTION_KEY");
-                }
-                if (cfghelp.connect(EndPoint, Profile) == false)
-                {
-                    Helpers.Logger.LogDebugSource("Connection Error: could not connect to Config Server..");
-                    return false;
-                }
+                    if (cfghelp.connect(EndPoint.Trim(), strConKey) == false)
+                    {
+                        Helpers.Logger.LogDebugSource("Connection Error: could not connect to Config Server " + EndPoint);
+                        continue;
+                    }
 
-                // Fills _conndtl, which CreateConnection reads right after; a missing key throws
-                // and is caught below.
-                cfghelp.getProfile( out _conndtl);
-
+                    // Fills _conndtl, which CreateConnection reads right after; a missing key throws
+                    // and is caught below.
+                    cfghelp.getProfile( out _conndtl);
+                    return true;
+                }
+                catch (Exception)
+                {
+                    Helpers.Logger.LogDebugSource("Connection Error: Failed to retreive profile. Exiting..");
+                }
             }
-            catch (Exception)
-            {
-                Helpers.Logger.LogDebugSource("Connection Error: Failed to retreive profile. Exiting..");
-                return false;
-            }
-            return true;
+            return false;
         }
         public bool CreateConnection()
         {
@@ -501,7 +497,7 @@ namespace VallaBex.UpApi
 
         public bool CreateConnection( List<string> listEndPoints, string strConKey)
         {
-            if (getProfile() == false)
+            if (getProfile(listEndPoints, strConKey) == false)
             {
                 return false;
             }
