@@ -1,5 +1,7 @@
 using System.IO.Compression;
 using System.Collections.ObjectModel;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using VallaBex.Api;
 using VallaBex.Handlers;
 
@@ -114,6 +116,21 @@ namespace VallaBex.Tests
             var lines = File.ReadAllLines(utils.strPledgeFile);
             Assert.Equal("C1|INE000A01011||1|2||0.50|300||12.5|||C|||||100|100||100", lines[0]);
             Assert.Equal("C2|INE000B01011||1|2||0.12|31.5||99|||C|||||10.5|10.5||10.5", lines[1]);
+        }
+
+        [Fact]
+        public void ApplicationLogCanBeShownAndClearedWhileTheProgramLogs()
+        {
+            UpStores.appServices.ConfigureServices();
+            UpStores.Logger = UpStores.appServices.Provider?.GetService<ILogger>();
+            UpStores.Logger.LogInformationSource("before the logs are cleared");
+            Assert.Contains(File.ReadAllLines(UpConst.STR_APPLOG), l => l.Contains("before the logs are cleared"));
+
+            File.Delete(UpConst.STR_APPLOG);
+            UpStores.Logger.LogDebugSource("after the logs are cleared");
+            var lines = File.ReadAllLines(UpConst.STR_APPLOG);
+            Assert.Contains(lines, l => l.Contains("after the logs are cleared"));
+            Assert.DoesNotContain(lines, l => l.Contains("before the logs are cleared"));
         }
 
         [Fact]

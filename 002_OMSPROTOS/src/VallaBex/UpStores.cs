@@ -7,8 +7,8 @@ using System.Windows.Threading;
 using Google.Protobuf;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using NLog.Extensions.Logging;
 using OMSPROTOS;
-using Serilog;
 using VallaBex.UpApi;
 
 namespace VallaBex
@@ -21,7 +21,8 @@ namespace VallaBex
     }
 
     /// <summary>
-    /// The application's services: the non-generic ILogger, writing to UpConst.STR_APPLOG.
+    /// The application's services: the non-generic ILogger, writing to UpConst.STR_APPLOG. The file
+    /// is opened, appended to and closed for each line, so the Logs window can read and delete it.
     /// </summary>
     public class AppServices
     {
@@ -30,7 +31,9 @@ namespace VallaBex
         public void ConfigureServices()
         {
             var services = new ServiceCollection();
-            services.AddLogging(builder => builder.AddSerilog(new LoggerConfiguration().MinimumLevel.Debug().WriteTo.File(UpConst.STR_APPLOG).CreateLogger(), dispose: true));
+            var config = new NLog.Config.LoggingConfiguration();
+            config.AddRule(NLog.LogLevel.Debug, NLog.LogLevel.Fatal, new NLog.Targets.FileTarget("applog") { FileName = UpConst.STR_APPLOG, KeepFileOpen = false });
+            services.AddLogging(builder => builder.AddNLog(config));
             services.AddSingleton<Microsoft.Extensions.Logging.ILogger>(provider => provider.GetRequiredService<ILoggerFactory>().CreateLogger("VallaBex"));
             Provider = services.BuildServiceProvider();
         }
