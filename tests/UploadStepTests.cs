@@ -101,21 +101,26 @@ namespace VallaBex.Tests
         }
 
         [Fact]
-        public void PledgeFileIsBuiltFromCashHoldings()
+        public void PledgeFileMergesEachSegmentsHoldings()
         {
             string header = "Client/CP code,ISIN,INSTRUMENT TYPE,SERIES,NET EFFECTIVE QTY AFTER QTY LIMITS,HAIRCUT,VALUATION PRICE";
             string cash = Path.Combine(_dir, "CASH_HOLDINGS.csv");
             File.WriteAllText(cash, header + "\nC1,INE000A01011,SEC,EQ,100,50,12.5\nC2,INE000B01011,MF,EQ,10.5,12,99\n");
+            string fo = Path.Combine(_dir, "FO_HOLDINGS.csv");
+            File.WriteAllText(fo, header + "\nC1,INE000A01011,SEC,EQ,20,50,12.5\n");
+            File.WriteAllText(Path.Combine(_dir, "ACCIDLIST.txt"), "C1\n");
             File.WriteAllText(Path.Combine(_dir, "notes.txt"), "not holdings");
             var listed = new ObservableCollection<PldgHoldnItem>();
             var utils = new PledgeHoldnUtils(listed);
-            utils.DropFiles(new[] { cash, Path.Combine(_dir, "notes.txt") });
+            utils.DropFiles(new[] { cash, fo, Path.Combine(_dir, "notes.txt") });
 
-            Assert.Equal("CASH_HOLDINGS.csv", Assert.Single(listed).cashHoldn);
+            Assert.Equal(new[] { ("CASH_HOLDINGS.csv", (string)null), (null, "FO_HOLDINGS.csv") }, listed.Select(f => (f.cashHoldn, f.foHoldn)));
             Assert.Equal(_dir, utils.strfolderPath);
             var lines = File.ReadAllLines(utils.strPledgeFile);
-            Assert.Equal("C1|INE000A01011||1|2||0.50|300||12.5|||C|||||100|100||100", lines[0]);
-            Assert.Equal("C2|INE000B01011||1|2||0.12|31.5||99|||C|||||10.5|10.5||10.5", lines[1]);
+            // Total, NSE pledge quantity, then CASHQTY|FOQTY|COMQTY|CURRENCYQTY at the end.
+            Assert.Equal("C1|INE000A01011|120|1|2|120|0.50|0||12.5|||C|||||100|20||", lines[0]);
+            Assert.Equal("C2|INE000B01011||1|2||0.12|10.5||99|||C|||||10.5|||", lines[1]);
+            Assert.Equal(2, lines.Length);
         }
 
         [Fact]

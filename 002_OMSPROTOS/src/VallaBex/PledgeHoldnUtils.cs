@@ -31,6 +31,18 @@ namespace VallaBex
         }
 
         /// <summary>
+        /// The sum of two quantities; an empty one is left out, so two empty ones stay empty.
+        /// </summary>
+        static string AddQty(string a, string b)
+        {
+            if (string.IsNullOrEmpty(a))
+                return b;
+            if (string.IsNullOrEmpty(b))
+                return a;
+            return (ParseDouble(a) + ParseDouble(b)).ToString();
+        }
+
+        /// <summary>
         /// What DropFiles finds is said on the window's status line.
         /// </summary>
         public void SetTargetWin(PledgeHoldnWin win)
@@ -73,7 +85,17 @@ namespace VallaBex
             HoldingItem.GenerateCliPcodMap(Path.Combine(strfolderPath, "CLIPCODMAP.txt"));
             HoldingItem.GenerateAccIdList(Path.Combine(strfolderPath, "ACCIDLIST.txt"));
             strPledgeFile = Path.Combine(strfolderPath, "PLEDGE_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
-            File.WriteAllLines(strPledgeFile, holdings.Select(h => h.ToCsvString(false)));
+            // Holdings of one client and ISIN from several files make one line, their quantities
+            // added up.
+            var merged = holdings.GroupBy(h => h.key).Select(g => g.Aggregate((a, b) =>
+            {
+                a.cashqty = AddQty(a.cashqty, b.cashqty);
+                a.foqty = AddQty(a.foqty, b.foqty);
+                a.currencyqty = AddQty(a.currencyqty, b.currencyqty);
+                a.NEQAQL_Qty = AddQty(a.NEQAQL_Qty, b.NEQAQL_Qty);
+                return a;
+            }));
+            File.WriteAllLines(strPledgeFile, merged.Select(h => h.ToCsvString(false)));
             status?.Invoke("Pledge file created: " + strPledgeFile);
         }
     }

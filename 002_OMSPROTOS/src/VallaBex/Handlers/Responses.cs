@@ -234,7 +234,7 @@ namespace VallaBex.Handlers
         public const string INSTRUMENT = "INSTRUMENT TYPE";
         public const string SERIES = "SERIES";                     // "EQ";
         /// <summary>
-        /// Same header text as EFFECTIVE_QTY, so NEQAQL_Qty and the three quantities all read one
+        /// Same header text as EFFECTIVE_QTY, so NEQAQL_Qty and the segment's quantity read one
         /// column.
         /// </summary>
         public static string NEQAL_QTY = "NET EFFECTIVE QTY AFTER QTY LIMITS";
@@ -262,11 +262,15 @@ namespace VallaBex.Handlers
 
                 var g = GetValue(tr, EFFECTIVE_QTY);
 
-                // Cash, F&O and currency all get the same value, so totalqty is three times that
-                // column. For example, 100 gives 300.
-                fi.cashqty = g;
-                fi.foqty = g;
-                fi.currencyqty = g;
+                // The quantity goes to the column of the file's own segment, named in the file's
+                // name as PledgeHoldnUtils.DropFiles reads it.
+                string segment = this.Name.ToUpperInvariant();
+                if (segment.Contains("CASH"))
+                    fi.cashqty = g;
+                else if (segment.Contains("FO"))
+                    fi.foqty = g;
+                else
+                    fi.currencyqty = g;
 
                 double dHairCut = PledgeHoldnUtils.ParseDouble(GetValue(tr, HAIRCUT));
 
