@@ -174,6 +174,7 @@ namespace VallaBex.Tests
             Assert.Equal((ulong)new FileInfo(uploaded).Length, view.Progress);
             Assert.Equal(("4", "1", "1"), (view.Good, view.Warnings, view.Errors));
             Assert.StartsWith("PS03: File published: 5 rows", view.ChartTitle);
+            Assert.Equal((100.0, 100), (view.ProgressValue, view.Tasks[0].Percentage));
             string log = MainWindowViewModel.GetLogFilePath();
             Assert.Equal(Path.GetFileName(Path.ChangeExtension(uploaded, ".log")), Path.GetFileName(log));
             Assert.Equal(File.ReadAllLines(Path.ChangeExtension(uploaded, ".log")), File.ReadAllLines(log));
@@ -219,6 +220,8 @@ namespace VallaBex.Tests
             view.UploadFile(_dir, "F_PS03_REFUSED.csv");
             WaitFor(() => !string.IsNullOrEmpty(view.UploadTime));
             Assert.Equal("Abort Transfer File: user is not logged in", view.CurrentTask);
+            // Format, validation, input and zip ran (4 of the 30 weights): the abort keeps that.
+            Assert.Equal((13.0, 13), (view.ProgressValue, view.Tasks[0].Percentage));
             Assert.Empty(Directory.GetFiles(_office.Uploads, "F_PS03_REFUSED_*"));
         }
     }

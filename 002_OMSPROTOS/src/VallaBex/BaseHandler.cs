@@ -5,7 +5,7 @@ namespace VallaBex
     /// <summary>
     /// One step of the upload chain of responsibility. A step hands the request on to the next
     /// step whose PreProcess allows it, announcing that step's TaskMessage; past the last step the
-    /// end of the chain is raised.
+    /// chain is complete and its end is raised.
     /// </summary>
     public class BaseHandler
     {
@@ -14,9 +14,13 @@ namespace VallaBex
 
         public static CallingTask callTask;
         public static EndofChainUpdate EndofChainUpdateInstance;
+        /// <summary>
+        /// Raised before the end of a chain whose every step has run, not on an abort.
+        /// </summary>
+        public static EndofChainUpdate ChainCompleteInstance;
 
         protected BaseHandler next;
-        bool done;
+        bool done, skipped;
 
         public string TaskMessage;
         public double taskweight = 1.0;
@@ -49,11 +53,13 @@ namespace VallaBex
             BaseHandler handler = next;
             while (handler != null && !handler.PreProcess(request))
             {
+                handler.skipped = true;
                 handler = handler.next;
             }
             if (handler == null)
             {
                 stopWatch.Stop();
+                ChainCompleteInstance?.Invoke(request);
                 EndofChainUpdateInstance?.Invoke(request);
                 return;
             }
@@ -71,25 +77,30 @@ namespace VallaBex
         }
 
         /// <summary>
-        /// Called on the first step: starts the clock and marks every step as not done.
+        /// Called on the first step: starts the clock and marks every step as not done and not
+        /// skipped.
         /// </summary>
         public void StartChain()
         {
             for (BaseHandler handler = this; handler != null; handler = handler.next)
             {
                 handler.done = false;
+                handler.skipped = false;
             }
             stopWatch.Restart();
         }
 
         /// <summary>
-        /// The weighted percentage of this chain's steps that are done.
+        /// The weighted percentage of this chain's steps that are done; a step that the request
+        /// skipped is left out.
         /// </summary>
         public int Progress()
         {
             double total = 0, finished = 0;
             for (BaseHandler handler = this; handler != null; handler = handler.next)
             {
+                if (handler.skipped)
+                    continue;
                 total += handler.taskweight;
                 if (handler.done)
                     finished += handler.taskweight;

@@ -77,6 +77,7 @@ namespace VallaBex
 
             //attaching to common static variable
             BaseHandler.callTask += new BaseHandler.CallingTask(OnCurrentTask);
+            BaseHandler.ChainCompleteInstance += req => UpStores._upVM.setTaskComplete(chain.Progress());
             BaseHandler.EndofChainUpdateInstance += new BaseHandler.EndofChainUpdate(OnEndofTasks);
             // UpValidator reports through the same delegate type as RequestValidate, so both share
             // OnValidateFileUpdate.
