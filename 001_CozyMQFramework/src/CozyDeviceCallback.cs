@@ -261,15 +261,13 @@ namespace CozyMQFramework
 
 
         /// <summary>
-        /// Clears and nulls the shared static maps, which affects every instance, not only this
+        /// Clears the shared static maps, which affects every instance, not only this
         /// one.
         /// </summary>
         public void Dispose()
         {
             _ReqServiceCBMap.Clear();
             _RespServiceCBMap.Clear();
-            _ReqServiceCBMap = null;
-            _RespServiceCBMap = null;
         }
 
     }
