@@ -38,7 +38,7 @@ namespace CozyMQFramework
         {
             get
             {
-                if (MsgCount < 2) return null;
+                if (MsgCount < 1) return null;
                 int index = MsgCount - 1;
                 byte[] temp = lMsg[index].Data;
                 return temp;
