@@ -83,13 +83,17 @@ namespace CozyMQFramework
 
         /// <summary>
         /// Raises the static limit to twice the input size when the compressed input alone exceeds
-        /// it. Example: a 5000-byte input over a smaller limit sets it to 10000.
+        /// it, then grows this codec's buffer to the limit, which another codec may have raised.
+        /// Example: a 5000-byte input over a smaller limit sets it to 10000.
         /// </summary>
         public void expand_if_needed(int size)
         {
             if (CozyConstants.MAX_SIZE < size)
             {
                 CozyConstants.MAX_SIZE = size*2;
+            }
+            if (bDst.Length < CozyConstants.MAX_SIZE)
+            {
                 bDst = null;
                 bDst = new byte[CozyConstants.MAX_SIZE];
             }
