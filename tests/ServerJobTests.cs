@@ -166,8 +166,9 @@ namespace VallaBex.Tests
             UpStores.userDts = LogIn();
             var view = UpStores._upVM = new MainWindowViewModel();
             string text = UploadStepTests.Ps03Text(4) + "\n01-JAN-2026,F,short\n";
-            UploadStepTests.Place(_dir, "F_PS03_CHAIN.csv", text);
-            view.UploadFile(_dir, "F_PS03_CHAIN.csv");
+            // A copy's name: its brackets stay in the remote names, which the shell must not read.
+            UploadStepTests.Place(_dir, "F_PS03_CHAIN (1).csv", text);
+            view.UploadFile(_dir, "F_PS03_CHAIN (1).csv");
             WaitFor(() => !string.IsNullOrEmpty(view.UploadTime));
 
             string uploaded = Assert.Single(Directory.GetFiles(_office.Uploads, "F_PS03_CHAIN_*.csv.gz"));

@@ -46,9 +46,9 @@ namespace VallaBex.Api
             {
                 sftp = new ScpClient(con);
 
-                // Remote paths go to the server as given, without quoting, so names with spaces or
+                // Remote paths are shell-quoted before they go to the server, so names with spaces or
                 // shell characters reach the remote side unchanged.
-                sftp.RemotePathTransformation = RemotePathTransformation.None;
+                sftp.RemotePathTransformation = RemotePathTransformation.ShellQuote;
 
                 sftp.Connect();
             }
@@ -79,9 +79,9 @@ namespace VallaBex.Api
             }
             catch (Exception e)
             {
-                // This catch-all only logs and falls through, so the method returns true even
-                // though the connection failed.
+                // This catch-all logs any other connection error and reports failure.
                 UpStores.Logger.LogInformationSource("ERROR : " + e.ToString());
+                return false;
             }
 
             return true;
@@ -95,7 +95,7 @@ namespace VallaBex.Api
 
         public bool uploadFile(string SourcePath, string FileName, string RemotePath, Action<UInt64> uploadCallback = null)
         {
-            string UploadPath = Path.Combine(RemotePath, FileName);
+            string UploadPath = String.IsNullOrEmpty(RemotePath) ? FileName : RemotePath.TrimEnd('/') + "/" + FileName;
             FileStream fs = null;
 
             try
@@ -179,9 +179,8 @@ namespace VallaBex.Api
 
         private async Task DownloadFileAsync(string destination, string source)
         {
-            // OpenWrite does not truncate, so a shorter download over an existing larger file
-            // leaves old trailing bytes.
-            using (var outputStream = System.IO.File.OpenWrite(destination))
+            // Create truncates any existing file, so no old trailing bytes remain.
+            using (var outputStream = System.IO.File.Create(destination))
             {
                 try
                 {
