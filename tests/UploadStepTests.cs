@@ -98,6 +98,11 @@ namespace VallaBex.Tests
             Assert.Equal((ulong)new FileInfo(gz).Length, reported);
             using var reader = new StreamReader(new GZipStream(File.OpenRead(gz), CompressionMode.Decompress));
             Assert.Equal(text, reader.ReadToEnd());
+
+            // A file that is gzipped already is not compressed again, and no size is reported.
+            reported = 0;
+            zip.CompressFile(Place(_dir, "F_PS03.csv.gz", text), Path.Combine(_dir, "F_PS03_again.csv.gz"));
+            Assert.Equal(0UL, reported);
         }
 
         [Fact]

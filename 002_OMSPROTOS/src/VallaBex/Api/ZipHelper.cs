@@ -53,8 +53,8 @@ namespace VallaBex.Api
                 bool hidden = (File.GetAttributes(fileToCompress.FullName) & FileAttributes.Hidden) == FileAttributes.Hidden;
                 bool compressed = fileToCompress.Extension == ".gz";
 
-                // Hidden or already-.gz inputs are skipped, yet the length of gzFileName is still
-                // read below. This throws if that file was never created.
+                // Hidden or already-.gz inputs are skipped, so the length of gzFileName is only
+                // read below when that file exists.
                 if (!hidden && !compressed)
                 {
                     using (FileStream compressedFileStream = File.Create(gzFileName))
@@ -70,7 +70,8 @@ namespace VallaBex.Api
                 var info = new FileInfo(gzFileName);
 
                 // Reports the compressed size, so a progress maximum can be set before upload.
-                UpdateMaxInstance?.Invoke((UInt64)info?.Length);
+                if (info.Exists)
+                    UpdateMaxInstance?.Invoke((UInt64)info.Length);
             }
         }
 
