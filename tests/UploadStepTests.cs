@@ -50,6 +50,14 @@ namespace VallaBex.Tests
             Assert.Equal("BANK_RECEIPTS", discoverer.GetUploadRequest(_dir, "BR_20260101.txt").Name);
             Place(_dir, "margins.txt", "CLIENT MARGIN|2026\n1|2");
             Assert.Equal("CLIENT_MARGIN", discoverer.GetUploadRequest(_dir, "margins.txt").Name);
+            // Files told apart by the PS03 header rules take their segment from the same rules.
+            foreach (var (file, second, format, segment) in new[] { ("X_PS04_20260101.csv", "X", "PS04", "CDS"), ("POTM_20260101.csv", "F", "POTM", "NFO") })
+            {
+                Place(_dir, file, "01-JAN-2026," + second + "," + string.Join(",", Enumerable.Range(0, 35)));
+                var request = new UploadRequest { filePath = _dir, fileName = file, fileformat = discoverer.GetUploadRequest(_dir, file) };
+                discoverer.GetAdditionalFormatInfo(request);
+                Assert.Equal((format, segment), (request.fileformat.Name, request.EXCH_SEG));
+            }
 
             var messages = new List<string>();
             discoverer.FormatIdentifiedInstance += messages.Add;

@@ -588,12 +588,12 @@ namespace VallaBex
 
             if (uf.fileformat.Name == "POTM")
             {
-                uf.EXCH_SEG = IdentifyPOTMExchange(uf.filePath, uf.fileName);
+                uf.EXCH_SEG = uf.fileName.StartsWith("POTM_") ? IdentifyPS03Exchange(uf.filePath, uf.fileName) : IdentifyPOTMExchange(uf.filePath, uf.fileName);
             }
 
             if (uf.fileformat.Name == "PS04")
             {
-                uf.EXCH_SEG = IdentifyPS04Exchange(uf.filePath, uf.fileName);
+                uf.EXCH_SEG = uf.fileName.StartsWith("X_PS04") ? IdentifyPS03Exchange(uf.filePath, uf.fileName) : IdentifyPS04Exchange(uf.filePath, uf.fileName);
             }
 
             if (uf.fileformat.Name == "PS03_ISO")
