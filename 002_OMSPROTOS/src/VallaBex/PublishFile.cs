@@ -51,9 +51,10 @@ namespace VallaBex
             {
                 PublishFileUpdateInstance?.Invoke("Publish Failed.", 0, 0, 0);
                 UpStores.Logger.LogDebugSource("Publishing File");
+                base.Abort();
+                return;
             }
-            // This also runs after a failed send, so the failure message is immediately followed
-            // by the in-progress one.
+            // This runs only after a successful send.
             PublishFileUpdateInstance?.Invoke("Publishing File ..", 0, 0, 0); ;
 
         }
