@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace VallaBex
 {
@@ -42,7 +43,11 @@ namespace VallaBex
             {
                 // Thousands separators are removed, e.g. "N2" on 1234.5 gives "1234.50" in a
                 // comma-grouping culture.
-                return dVal.ToString(strFrmt).Replace(",", "");
+                NumberFormatInfo nfi = (NumberFormatInfo)NumberFormatInfo.CurrentInfo.Clone();
+                nfi.NumberGroupSeparator = "";
+                nfi.CurrencyGroupSeparator = "";
+                nfi.PercentGroupSeparator = "";
+                return dVal.ToString(strFrmt, nfi);
             }
             catch
             {
