@@ -40,8 +40,7 @@ namespace CozyMQFramework
             {
                 if (MsgCount < 1) return null;
                 int index = MsgCount - 1;
-                byte[] temp = lMsg[index].Data;
-                return temp;
+                return lMsg[index].Data;
             }
         }
         public byte[] ControlMsg
@@ -50,8 +49,7 @@ namespace CozyMQFramework
             {
                 if (MsgCount < 2) return null;
                 int index = MsgCount - 2;
-                byte[] temp = lMsg[index].Data;
-                return temp;
+                return lMsg[index].Data;
             }
         }
         public byte[] UniqMsg
@@ -60,8 +58,7 @@ namespace CozyMQFramework
             {
                 if (MsgCount < 3) return null;
                 int index = MsgCount - 3;
-                byte[] temp = lMsg[index].Data;
-                return temp;
+                return lMsg[index].Data;
             }
         }
         public byte[] EchoBack
@@ -70,8 +67,7 @@ namespace CozyMQFramework
             {
                 if (MsgCount < 4) return null;
                 int index = MsgCount - 4;
-                byte[] temp = lMsg[index].Data;
-                return temp;
+                return lMsg[index].Data;
             }
         }
         /// <summary>
@@ -83,8 +79,7 @@ namespace CozyMQFramework
             {
                 if (MsgCount < 4) return null;
                 int index = MsgCount - 4;
-                byte[] temp = lMsg[index].Data;
-                return temp;
+                return lMsg[index].Data;
             }
         }
 

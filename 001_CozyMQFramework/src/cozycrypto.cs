@@ -94,7 +94,6 @@ namespace CozyMQFramework
             }
             if (bDst.Length < CozyConstants.MAX_SIZE)
             {
-                bDst = null;
                 bDst = new byte[CozyConstants.MAX_SIZE];
             }
         }

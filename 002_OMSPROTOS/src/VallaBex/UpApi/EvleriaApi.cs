@@ -180,8 +180,6 @@ namespace VallaBex.UpApi
                 AddIPandSSLtoNorenconnection(jsondata, out jsondata);
             }
             _jsonOut = jsondata;
-
-            _jsonOut = jsondata;
             return true;
         }
 
