@@ -23,7 +23,7 @@ namespace VallaBex.Api
 
     public class SSHhelper
     {
-        private ScpClient? sftp;
+        private ScpClient? scp;
 
         /// <summary>
         /// Tries password and then private-key authentication for the same user. The key text must
@@ -44,13 +44,13 @@ namespace VallaBex.Api
             var con = new ConnectionInfo(host, portn, username, methods.ToArray());
             try
             {
-                sftp = new ScpClient(con);
+                scp = new ScpClient(con);
 
                 // Remote paths are shell-quoted before they go to the server, so names with spaces or
                 // shell characters reach the remote side unchanged.
-                sftp.RemotePathTransformation = RemotePathTransformation.ShellQuote;
+                scp.RemotePathTransformation = RemotePathTransformation.ShellQuote;
 
-                sftp.Connect();
+                scp.Connect();
             }
             catch (Renci.SshNet.Common.SshConnectionException e)
             {
@@ -89,8 +89,8 @@ namespace VallaBex.Api
 
         public void Disconnect()
         {
-            // Throws if Connect was never called, because sftp is null until then.
-            sftp.Disconnect();
+            // Throws if Connect was never called, because scp is null until then.
+            scp.Disconnect();
         }
 
         public bool uploadFile(string SourcePath, string FileName, string RemotePath, Action<UInt64> uploadCallback = null)
@@ -105,9 +105,9 @@ namespace VallaBex.Api
                 fs = new FileStream(Path.Combine(SourcePath, FileName), FileMode.Open);
                 if (uploadCallback != null)
                 {
-                    sftp.Uploading += (sender, e) => uploadCallback((UInt64)e.Uploaded);
+                    scp.Uploading += (sender, e) => uploadCallback((UInt64)e.Uploaded);
                 }
-                sftp.Upload(fs, UploadPath);
+                scp.Upload(fs, UploadPath);
                 fs.Close();
                 return true;
             }
@@ -159,12 +159,12 @@ namespace VallaBex.Api
         /// Async void, so callers cannot await it or observe failures. Errors inside the download
         /// are logged and then the session is disconnected anyway.
         /// </summary>
-        public async void downloadFile(string RemoteFile, string Localfile, Action<UInt64> uploadCallback = null)
+        public async void downloadFile(string RemoteFile, string Localfile, Action<UInt64> downloadCallback = null)
         {
             try
             {
                 await DownloadFileAsync(Localfile, RemoteFile);
-                sftp.Disconnect();
+                scp.Disconnect();
             }
             catch (Renci.SshNet.Common.SftpPathNotFoundException e)
             {
@@ -184,7 +184,7 @@ namespace VallaBex.Api
             {
                 try
                 {
-                    sftp.Download(source, outputStream);
+                    scp.Download(source, outputStream);
                     return;
                 }
                 catch (Exception e)
