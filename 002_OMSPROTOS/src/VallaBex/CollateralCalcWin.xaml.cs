@@ -72,7 +72,7 @@ namespace VallaBex
             collFolderPath = string.Empty;
             collFolderPath = "Drop Holdings file below";
             stsText = string.Empty;
-            lstFiles.Background = new SolidColorBrush(Colors.LightGreen); ;
+            lstFiles.Background = new SolidColorBrush(Colors.LightGreen);
         }
         private void lstFiles_DragLeave(object sender, DragEventArgs e)
         {

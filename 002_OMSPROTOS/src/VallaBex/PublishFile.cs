@@ -55,7 +55,7 @@ namespace VallaBex
                 return;
             }
             // This runs only after a successful send.
-            PublishFileUpdateInstance?.Invoke("Publishing File ..", 0, 0, 0); ;
+            PublishFileUpdateInstance?.Invoke("Publishing File ..", 0, 0, 0);
 
         }
 

@@ -33,10 +33,10 @@ namespace VallaBex.Api
         {
             UploadRequest upreq = request as UploadRequest;
 
-            var workfile = Path.Combine((upreq).filePath, (upreq).fileName);
+            var workfile = Path.Combine(upreq.filePath, upreq.fileName);
             // For example, "pos.csv" becomes "pos_20240101_093000.csv.gz". The timestamp is to the
             // second, so two runs within one second produce the same name.
-            upreq.zipfileName = AppendTimeStamp(CleanName((upreq).fileName)) + ".gz";
+            upreq.zipfileName = AppendTimeStamp(CleanName(upreq.fileName)) + ".gz";
 
             CompressFile(workfile, Path.Combine(upreq.filePath, upreq.zipfileName));
 
