@@ -77,6 +77,19 @@ namespace VallaBex.Tests
             var picked = new UploadRequest { filePath = _dir, fileName = "unknown.csv", fileformat = new FileFormat { Name = "CLIENT_MARGIN" } };
             discoverer.Process(picked);
             Assert.Equal(" Upload Aborted: file has invalid format", messages.Last());
+
+            // A definition without a delimiter takes '|', and the definitions after it still load.
+            string programFolder = Directory.GetCurrentDirectory();
+            File.WriteAllText(Path.Combine(_dir, "UploadFormatDefn.xml"), "<UploadFormats><Format name=\"A\" /><Format name=\"B\" delimiter=\",\" /></UploadFormats>");
+            Directory.SetCurrentDirectory(_dir);
+            try
+            {
+                Assert.Equal(new[] { ("A", '|'), ("B", ',') }, new FormatDiscoverer().Formats.Select(f => (f.Name, f.Delimiter)));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(programFolder);
+            }
         }
 
         [Fact]

@@ -637,15 +637,15 @@ namespace VallaBex
                     }
 
                     // Spaces are removed, so a space delimiter reads as empty and AddFormat falls
-                    // back to '|'.
-                    var lDelimiter = (el.Attribute("delimiter")?.ToString()).Replace(" ", "").Replace("\"", "").Split('=');
+                    // back to '|', as it does without a delimiter attribute.
+                    var lDelimiter = (el.Attribute("delimiter")?.ToString())?.Replace(" ", "").Replace("\"", "").Split('=');
                     string lCheckHeader = el.Attribute("check")?.ToString().Replace("\"", "").Split('=')[1];
                     string lAppBroker = el.Attribute("appendbroker")?.ToString().Replace("\"", "").Split('=')[1];
                     string lValidate = el.Attribute("input")?.ToString().Replace("\"", "").Split('=')[1];
                     string lRequest = el.Attribute("request")?.ToString().Replace("\"", "").Split('=')[1];
                     string matchon = el.Attribute("match")?.ToString().Replace("\"", "").Split('=')[1];
 
-                    AddFormat(lName[1], lValue[1], lDelimiter[1], lCheckHeader, matchon, lAppBroker, lValidate, lRequest);
+                    AddFormat(lName[1], lValue[1], lDelimiter?[1] ?? "", lCheckHeader, matchon, lAppBroker, lValidate, lRequest);
                     Console.WriteLine(el);
                 }
             }
