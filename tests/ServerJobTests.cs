@@ -179,6 +179,12 @@ namespace VallaBex.Tests
             string log = MainWindowViewModel.GetLogFilePath();
             Assert.Equal(Path.GetFileName(Path.ChangeExtension(uploaded, ".log")), Path.GetFileName(log));
             Assert.Equal(File.ReadAllLines(Path.ChangeExtension(uploaded, ".log")), File.ReadAllLines(log));
+
+            // A result file that the server never wrote is not taken as fetched.
+            var ssh = _office.Servers.Settings;
+            var missing = new UploadRequest { host = ssh["SSH_HOST"], port = ssh["SSH_PORT"], username = ssh["SSH_USER"], password = "", key = File.ReadAllText(ssh["SSH_KEY_FILE"]), remotePath = ssh["SSH_REMOTE_FOLDER"], zipfileName = "F_PS03_NONE.csv.gz" };
+            new GetSSHFIle().Process(missing);
+            Assert.Null(missing.logFile);
         }
 
         [Fact]

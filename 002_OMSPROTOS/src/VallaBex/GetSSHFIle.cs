@@ -23,8 +23,8 @@ namespace VallaBex
             var ssh = new VallaBex.Api.SSHhelper();
             if (ssh.Connect(req.host, req.port, req.username, req.password, req.key))
             {
-                ssh.downloadFile(req.remotePath + "/UPLOAD/" + name, local);
-                req.logFile = local;
+                if (ssh.downloadFile(req.remotePath + "/UPLOAD/" + name, local).Result)
+                    req.logFile = local;
             }
             base.Process(request);
         }

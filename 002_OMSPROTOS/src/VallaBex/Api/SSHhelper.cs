@@ -156,15 +156,16 @@ namespace VallaBex.Api
         }
 
         /// <summary>
-        /// Async void, so callers cannot await it or observe failures. Errors inside the download
-        /// are logged and then the session is disconnected anyway.
+        /// Tells whether the file was downloaded. Errors inside the download are logged, and the
+        /// session is disconnected either way.
         /// </summary>
-        public async void downloadFile(string RemoteFile, string Localfile, Action<UInt64> downloadCallback = null)
+        public async Task<bool> downloadFile(string RemoteFile, string Localfile, Action<UInt64> downloadCallback = null)
         {
             try
             {
-                await DownloadFileAsync(Localfile, RemoteFile);
+                bool downloaded = await DownloadFileAsync(Localfile, RemoteFile);
                 scp.Disconnect();
+                return downloaded;
             }
             catch (Renci.SshNet.Common.SftpPathNotFoundException e)
             {
@@ -174,10 +175,10 @@ namespace VallaBex.Api
             {
                 UpStores.Logger.LogInformationSource(e.ToString());
             }
-
+            return false;
         }
 
-        private async Task DownloadFileAsync(string destination, string source)
+        private async Task<bool> DownloadFileAsync(string destination, string source)
         {
             // Create truncates any existing file, so no old trailing bytes remain.
             using (var outputStream = System.IO.File.Create(destination))
@@ -185,7 +186,7 @@ namespace VallaBex.Api
                 try
                 {
                     scp.Download(source, outputStream);
-                    return;
+                    return true;
                 }
                 catch (Exception e)
                 {
@@ -193,7 +194,7 @@ namespace VallaBex.Api
                 }
             }
 
-            return;
+            return false;
         }
     }
 }
